@@ -1,0 +1,12 @@
+namespace Entity
+{
+    public class ComboBoxItem
+    {
+        public string Text { get; set; }
+        public string Value { get; set; }
+        public override string ToString()
+        {
+            return Text;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+/*
+ * Carries one job: an ID, a description and an English description.
+ */
+namespace Entity.EMP
+{
+    public class Jobs
+    {
+        public int Job_ID { get; set; }
+        public string Job_Desc { get; set; }
+        public string Job_Desc_En { get; set; }
+
+    }
+
+}

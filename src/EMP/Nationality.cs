@@ -1,0 +1,12 @@
+/*
+ * Carries one nationality: an ID, a description and an English description.
+ */
+namespace Entity.EMP
+{
+    public class Nationality
+    {
+        public int Nationlity_ID { get; set; }
+        public string Nationality_Desc { get; set; }
+        public string nationality_En_Desc { get; set; }
+    }
+}

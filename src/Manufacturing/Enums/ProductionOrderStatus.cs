@@ -1,0 +1,9 @@
+namespace Entity.Manufacturing.Enums
+{
+    public enum ProductionOrderStatus
+    {
+        Pending = 0,
+        Approved = 1,
+        Cancelled = 2
+    }
+}

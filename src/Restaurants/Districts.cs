@@ -1,0 +1,10 @@
+namespace Entity.Restaurants
+{
+    public class Districts
+    {
+        [System.ComponentModel.Browsable(false)]
+        public int District_ID { get; set; }
+        public string District_Name_Ar { get; set; }
+        public string District_Name_En { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Entity.Zatca
+{
+    public class ClearedInvoice
+    {
+    }
+}

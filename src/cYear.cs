@@ -1,0 +1,20 @@
+using System;
+
+namespace Entity
+{
+    public class cYear
+    {
+        public int year { get; set; }
+
+        public int startDate { get; set; }
+
+        public int endDate { get; set; }
+
+        public bool isCurrent { get; set; }
+
+        public char accountingType { get; set; }
+        public  char CalenderType { get; set; }
+        public DateTime CurDt { get; set; }
+        public string SecCode { get; set; }
+    }
+}
