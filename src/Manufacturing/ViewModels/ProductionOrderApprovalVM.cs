@@ -3,6 +3,7 @@
  * next to the order fields and turns the numeric status into a label.
  */
 using System;
+using Entity.Manufacturing.Enums;
 
 namespace Entity.Manufacturing.ViewModels
 {
@@ -33,7 +34,7 @@ namespace Entity.Manufacturing.ViewModels
         public string UserName { get; set; }             // Userslist.USERNAME
 
         // 🔹 الاعتماد
-        public int Status { get; set; }                  // 0,1,2
+        public int Status { get; set; }                  // ProductionOrderStatus
 
         public int? Approved_By { get; set; }            // MoceApprovedBy
 
@@ -44,11 +45,11 @@ namespace Entity.Manufacturing.ViewModels
         {
             get
             {
-                switch (Status)
+                switch ((ProductionOrderStatus)Status)
                 {
-                    case 0: return "غير معتمد";
-                    case 1: return "معتمد";
-                    case 2: return "ملغي";
+                    case ProductionOrderStatus.Pending: return "غير معتمد";
+                    case ProductionOrderStatus.Approved: return "معتمد";
+                    case ProductionOrderStatus.Cancelled: return "ملغي";
                     default: return "";
                 }
             }
