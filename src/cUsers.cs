@@ -38,8 +38,8 @@ namespace Entity
         public bool CanSeeStock { set; get; } = true;
         public bool AllowCreditSales { set; get; }= true;
         public bool RistItemSearch { set; get; } = false;
-        decimal commitionspre;
+        decimal commitionsPerc;
 
-        public decimal CommitionsPerc { get => commitionspre; set => commitionspre = value; }
+        public decimal CommitionsPerc { get => commitionsPerc; set => commitionsPerc = value; }
     }
 }
